@@ -39,8 +39,8 @@ internal sealed class _SmallBasicProgram
   {
     // GetRandomNumber(6) yields a whole number from 1 to 6, so totaldie always falls between 2 and
     // 12.
-    _SmallBasicProgram.firstdie = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)6d);
-    _SmallBasicProgram.seconddie = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Microsoft.SmallBasic.Library.Primitive)6d);
+    _SmallBasicProgram.firstdie = Microsoft.SmallBasic.Library.Math.GetRandomNumber(6);
+    _SmallBasicProgram.seconddie = Microsoft.SmallBasic.Library.Math.GetRandomNumber(6);
     _SmallBasicProgram.totaldie = _SmallBasicProgram.firstdie + _SmallBasicProgram.seconddie;
     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"The computer rolled " + _SmallBasicProgram.totaldie);
   }
