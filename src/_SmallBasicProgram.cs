@@ -23,7 +23,7 @@ internal sealed class _SmallBasicProgram
     _SmallBasicProgram.randomroll();
     // Ties go to the player, because the computer wins only with a strictly higher total. For
     // example, 7 against 7 prints the player's win.
-    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((_SmallBasicProgram.totaldie > _SmallBasicProgram.totalroll)))
+    if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.totaldie > _SmallBasicProgram.totalroll))
     {
       Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Bummer the computer won :-(");
     }
